@@ -6,12 +6,12 @@ using System.Text;
 namespace FileRecoveryWizard {
     /// <summary>
     /// The program's texts: one INI file a language in the Lang folder beside the exe,
-    /// parsed in managed code (Mono has no GetPrivateProfileString).
+    /// parsed in managed code (Mono has no GetPrivateProfileString); as there, names ignore case and a missing key reads "".
     /// </summary>
     public static class IniFile {
         public static readonly string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lang");
 
-        private static readonly Dictionary<string, string> values = new Dictionary<string, string>();
+        private static readonly Dictionary<string, string> values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         public static void SetPath(string language) {
             values.Clear();
@@ -24,7 +24,8 @@ namespace FileRecoveryWizard {
         }
 
         public static string IniReadValue(string section, string key) {
-            return values[section + "/" + key];
+            string value;
+            return values.TryGetValue(section + "/" + key, out value) ? value : "";
         }
     }
 }

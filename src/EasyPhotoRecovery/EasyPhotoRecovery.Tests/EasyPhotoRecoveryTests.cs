@@ -40,6 +40,9 @@ namespace FileRecoveryWizard.Tests {
             IniFile.SetPath(language);
             using (frmMain form = new frmMain()) {
                 Assert.Equal(cancel, IniFile.IniReadValue("frmMain", "Cancel"));
+                // as GetPrivateProfileString: names ignore case, a missing key reads ""
+                Assert.Equal(cancel, IniFile.IniReadValue("FRMMAIN", "cancel"));
+                Assert.Equal("", IniFile.IniReadValue("frmMain", "NoSuchKey"));
             }
         }
 

@@ -86,7 +86,9 @@ namespace FileRecoveryWizard {
             // FileStream will not open a device itself; unbuffered, it reads just the whole blocks asked for
             SafeFileHandle handle = CreateFile(path, GENERIC_READ, FILE_SHARE_READ | FILE_SHARE_WRITE, IntPtr.Zero, OPEN_EXISTING, 0, IntPtr.Zero);
             if (handle.IsInvalid) throw new Win32Exception();
-            length = new DriveInfo(path.Substring(4)).TotalSize;
+            // the length from the volume itself: a damaged or unknown file system has no size to ask
+            uint returned;
+            if (!DeviceIoControl(handle, IOCTL_DISK_GET_LENGTH_INFO, IntPtr.Zero, 0, out length, sizeof(long), out returned, IntPtr.Zero)) throw new Win32Exception();
             return new FileStream(handle, FileAccess.Read, 1);
         }
 
@@ -190,8 +192,12 @@ namespace FileRecoveryWizard {
 
         private const uint GENERIC_READ = 0x80000000;
         private const uint FILE_SHARE_READ = 1, FILE_SHARE_WRITE = 2, OPEN_EXISTING = 3;
+        private const uint IOCTL_DISK_GET_LENGTH_INFO = 0x7405C;
 
         [DllImport("kernel32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
         private static extern SafeFileHandle CreateFile(string fileName, uint access, uint share, IntPtr security, uint creation, uint flags, IntPtr template);
+
+        [DllImport("kernel32.dll", SetLastError = true)]
+        private static extern bool DeviceIoControl(SafeFileHandle device, uint code, IntPtr input, uint inputSize, out long output, uint outputSize, out uint returned, IntPtr overlapped);
     }
 }

@@ -25,7 +25,8 @@ namespace FileRecoveryWizard {
             colSize.Text = T("Size");
             if (Environment.OSVersion.Platform == PlatformID.Win32NT) {
                 foreach (DriveInfo drive in DriveInfo.GetDrives()) {
-                    if (drive.IsReady) lbSources.Items.Add(drive.Name);
+                    // a disk or card whose file system is damaged or unknown is not ready, yet it is read raw
+                    if (drive.IsReady || drive.DriveType == DriveType.Fixed || drive.DriveType == DriveType.Removable) lbSources.Items.Add(drive.Name);
                 }
             }
             ShowStep(1);
